@@ -1791,6 +1791,7 @@ namespace UART
         private TextBox txtUDPDK2;
         private Label label11;
         private TextBox txtUDPDK1;
+        private Label label43;
         private Label label44;
         private GroupBox groupBox13;
         private Label label49;
