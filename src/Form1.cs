@@ -117,7 +117,7 @@ namespace UART
                 IPEndPoint iep_WKIPPORT = new IPEndPoint(IPAddress.Parse(sIP), iPort);
                 socket_Yuan = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
                 //设置ip地址和端口号
-                iep_Yuan = new IPEndPoint(IPAddress.Parse("255.255.255.255"), 5000);
+                iep_Yuan = new IPEndPoint(IPAddress.Parse(System.Configuration.ConfigurationManager.AppSettings["BroadcastIP"]), 5000);
                 ep = (EndPoint)iep_Yuan;
                 socket_Yuan.Bind(iep_WKIPPORT);
                 // Needed for SendTo to 255.255.255.255. Without it the send fails with a socket

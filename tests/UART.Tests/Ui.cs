@@ -21,13 +21,11 @@ namespace UART.Tests
         public readonly List<string> Messages = new List<string>();
         private readonly Dictionary<Type, Action<Form>> answers = new Dictionary<Type, Action<Form>>();
         private readonly HashSet<Form> answered = new HashSet<Form>();
-        private readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+        private readonly System.Threading.Timer timer;
 
         private Ui()
         {
-            timer.Interval = 100;
-            timer.Tick += delegate { Answer(); };
-            timer.Start();
+            timer = new System.Threading.Timer(delegate { Answer(); }, null, 100, 100);
         }
 
         /// <summary>Runs the body on a new STA thread and rethrows what it throws.</summary>
@@ -67,11 +65,25 @@ namespace UART.Tests
             answers[typeof(T)] = form => answer((T)form);
         }
 
+        /// <summary>Runs on a timer thread; what it does to a form it hands to the form's own thread.</summary>
         private void Answer()
         {
-            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+            List<Form> forms;
+            try
+            {
+                forms = Application.OpenForms.Cast<Form>().ToList();
+            }
+            catch (InvalidOperationException)
+            {
+                return;
+            }
+            foreach (Form form in forms)
             {
                 Action<Form> answer;
+                if (!form.IsHandleCreated)
+                {
+                    continue;
+                }
                 if (form.GetType().Name == "MessageBoxForm" && answered.Add(form))
                 {
                     lock (Messages)
