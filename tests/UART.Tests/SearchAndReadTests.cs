@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Net;
 using System.Windows.Forms;
 using S2EDevice;
@@ -50,6 +51,8 @@ namespace UART.Tests
                     Assert.Equal(2, f1.listView1.Items.Count);
                     Assert.Equal(new[] { "1", Modules.Long, "127.0.0.1", "0200" }, Row(f1, 0));
                     Assert.Equal(new[] { "2", Modules.Short, "127.0.0.1", "0100" }, Row(f1, 1));
+                    string log = File.ReadAllText(Path.Combine("Log", DateTime.Now.ToString("yyyy-MM-dd") + ".txt"));
+                    Assert.Contains("发送搜索设备：AA FF FF FF FF FF FF 01 00 00 05 FB 55", log);
                 });
             }
         }
