@@ -62,40 +62,52 @@ namespace UART.Tests
         /// <summary>What to do, once, when a form of type T shows.</summary>
         public void On<T>(Action<T> answer) where T : Form
         {
-            answers[typeof(T)] = form => answer((T)form);
+            lock (answered)
+            {
+                answers[typeof(T)] = form => answer((T)form);
+            }
         }
 
         /// <summary>Runs on a timer thread; what it does to a form it hands to the form's own thread.</summary>
         private void Answer()
         {
-            List<Form> forms;
-            try
-            {
-                forms = Application.OpenForms.Cast<Form>().ToList();
-            }
-            catch (InvalidOperationException)
+            if (!Monitor.TryEnter(answered))
             {
                 return;
             }
-            foreach (Form form in forms)
+            try
             {
-                Action<Form> answer;
-                if (!form.IsHandleCreated)
+                foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
                 {
-                    continue;
-                }
-                if (form.GetType().Name == "MessageBoxForm" && answered.Add(form))
-                {
-                    lock (Messages)
+                    Action<Form> answer;
+                    if (!form.IsHandleCreated)
                     {
-                        Messages.Add(Field<string>(form, "msgbox_text"));
+                        continue;
                     }
-                    form.BeginInvoke(new Action(form.Close));
+                    if (form.GetType().Name == "MessageBoxForm" && !answered.Contains(form))
+                    {
+                        string text = Field<string>(form, "msgbox_text");
+                        form.BeginInvoke(new Action(form.Close));
+                        answered.Add(form);
+                        lock (Messages)
+                        {
+                            Messages.Add(text);
+                        }
+                    }
+                    else if (answers.TryGetValue(form.GetType(), out answer) && form.Visible && !answered.Contains(form))
+                    {
+                        form.BeginInvoke(new Action(() => answer(form)));
+                        answered.Add(form);
+                    }
                 }
-                else if (answers.TryGetValue(form.GetType(), out answer) && form.Visible && answered.Add(form))
-                {
-                    form.BeginInvoke(new Action(() => answer(form)));
-                }
+            }
+            catch (Exception)
+            {
+                // The forms changed while they were looked at: the next tick looks again.
+            }
+            finally
+            {
+                Monitor.Exit(answered);
             }
         }
 
