@@ -26,12 +26,6 @@ namespace S2EDevice
             Config = (byte[])Factory.Clone();
         }
 
-        /// <summary>Version bytes of the search reply.</summary>
-        public byte[] Version
-        {
-            get { return Mac[1] == 0x14 ? new byte[] { 0x02, 0x00 } : new byte[] { 0x01, 0x00 }; }
-        }
-
         /// <summary>
         /// Factory values: 374 bytes for a module whose MAC byte 2 is 0x14, else 338. The
         /// password is the last four MAC bytes in hex, so each module has its own.
@@ -99,11 +93,14 @@ namespace S2EDevice
             return s;
         }
 
-        /// <summary>Answers one checked request addressed to this module.</summary>
+        /// <summary>Answers one checked request: a search, or a command addressed to this module.</summary>
         public byte[] Answer(int cmd, byte[] payload)
         {
             switch (cmd)
             {
+                case 1:
+                    // MAC and version
+                    return new byte[] { Mac[0], Mac[1], Mac[2], Mac[3], Mac[4], Mac[5], (byte)(Mac[1] == 0x14 ? 0x02 : 0x01), 0x00 };
                 case 2:
                     return Config;
                 case 3:
@@ -194,13 +191,7 @@ namespace S2EDevice
                     foreach (Module module in Modules)
                     {
                         byte[] reply = null;
-                        if (cmd == 1)
-                        {
-                            reply = new byte[8];
-                            Array.Copy(module.Mac, reply, 6);
-                            Array.Copy(module.Version, 0, reply, 6, 2);
-                        }
-                        else if (BitConverter.ToString(module.Mac) == target)
+                        if (cmd == 1 || BitConverter.ToString(module.Mac) == target)
                         {
                             reply = module.Answer(cmd, payload);
                         }
