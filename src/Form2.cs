@@ -1310,7 +1310,7 @@ namespace UART
             }
             else
             {
-                if (Convert.ToInt32(txt.Text.Trim()) > mylen)
+                if (!int.TryParse(txt.Text.Trim(), out int iValue) || iValue > mylen)
                 {
                     MessageBox.Show(this, "数据有效长度不能超过" + mylen.ToString() + "!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     txt.Clear();

@@ -1153,8 +1153,8 @@ namespace UART
             else
             {
                 // The regex lets any number of digits through, so the limit applies to the value:
-                // 65536 is cleared and 065535 is kept.
-                if (Convert.ToInt32(txt.Text.Trim()) > mylen)
+                // 65536 is cleared and 065535 is kept; digits past an int's range are over it too.
+                if (!int.TryParse(txt.Text.Trim(), out int iValue) || iValue > mylen)
                 {
                     MessageBox.Show(this, "数据有效长度不能超过" + mylen.ToString() + "!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     txt.Clear();

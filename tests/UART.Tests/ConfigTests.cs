@@ -52,6 +52,7 @@ namespace UART.Tests
         [InlineData("txtMRWG", "192.0.3.1", true, "警告 - 默认网关不在由IP地址和子网掩码定义的同一网络(子网)上。")]
         [InlineData("txtBJDK", "80a0", false, "请输入数字!")]
         [InlineData("txtBJDK", "65536", false, "数据有效长度不能超过65535!")]
+        [InlineData("txtBJDK", "12345678901", false, "数据有效长度不能超过65535!")]
         public void The_dialog_refuses_bad_input_and_sends_nothing(string field, string text, bool confirm, string message)
         {
             using (Modules modules = new Modules())
