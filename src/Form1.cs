@@ -98,8 +98,8 @@ namespace UART
 
         private void Form1_Load(object sender, EventArgs e)
         {
-            // Turns off the cross-thread check so S_R_Data, running on a worker thread, can change
-            // the buttons and the list directly.
+            // Turns off the cross-thread check. S_R_Data runs on a worker thread and hands its
+            // changes to the buttons and the list to the window's thread with Invoke.
             Control.CheckForIllegalCrossThreadCalls = false;
             BindWK = CBIPAddress;
             // Index 0 is the placeholder, so no socket is opened until the user picks an adapter.
@@ -115,6 +115,8 @@ namespace UART
                 // Next(20000) gives 0 to 19999. Port 0 lets the system pick a free port.
                 int iPort = rd.Next(20000);
                 IPEndPoint iep_WKIPPORT = new IPEndPoint(IPAddress.Parse(sIP), iPort);
+                // The socket of the adapter chosen before is closed first.
+                if (socket_Yuan != null) socket_Yuan.Close();
                 socket_Yuan = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
                 //设置ip地址和端口号
                 iep_Yuan = new IPEndPoint(IPAddress.Parse(System.Configuration.ConfigurationManager.AppSettings["BroadcastIP"]), 5000);
@@ -233,6 +235,7 @@ namespace UART
                                     // The row is removed, and the message asks the user to search
                                     // again to see the device's new settings.
                                     listView1.SelectedItems[0].Remove();
+                                    iOld = -1;
                                 }
                                 else
                                 {
@@ -366,11 +369,15 @@ namespace UART
         {
             // The buttons stay disabled until the loop ends, so no other command is sent while
             // search replies are being collected.
-            btnStartSearch.Enabled = false;
-            btnDUSBPZ.Enabled = false;
-            btnRESET.Enabled = false;
-            btnClose.Enabled = false;
-            listView1.Items.Clear();
+            this.Invoke((MethodInvoker)delegate
+            {
+                btnStartSearch.Enabled = false;
+                btnDUSBPZ.Enabled = false;
+                btnRESET.Enabled = false;
+                btnClose.Enabled = false;
+                listView1.Items.Clear();
+                iOld = -1;
+            });
             Session curSession = (Session)o;
             Socket aSocket = curSession.mySocket;
             EndPoint aEp = curSession.myEP;
@@ -427,16 +434,37 @@ namespace UART
                             // source address of the datagram, not a field of the reply.
                             string srcip = ((IPEndPoint)aEp).Address.ToString();
 
-                            ListViewItem l = listView1.Items.Add(i.ToString());
-                            l.SubItems.Add(str);
-                            l.SubItems.Add(srcip);
-                            l.SubItems.Add(str1);
+                            this.Invoke((MethodInvoker)delegate
+                            {
+                                ListViewItem l = listView1.Items.Add(i.ToString());
+                                l.SubItems.Add(str);
+                                l.SubItems.Add(srcip);
+                                l.SubItems.Add(str1);
+                            });
                         }
                     }
                     else
                     {
                         isok = false;
 
+                        this.Invoke((MethodInvoker)delegate
+                        {
+                            MessageBox.Show(this, "搜索完毕！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+
+                            if (listView1.Items.Count > 0)
+                            {
+                                listView1.Items[0].Selected = true;
+                                listView1.Select();
+                            }
+                        });
+                    }
+                }
+                catch
+                {
+                    isok = false;
+
+                    this.Invoke((MethodInvoker)delegate
+                    {
                         MessageBox.Show(this, "搜索完毕！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 
                         if (listView1.Items.Count > 0)
@@ -444,25 +472,16 @@ namespace UART
                             listView1.Items[0].Selected = true;
                             listView1.Select();
                         }
-                    }
-                }
-                catch
-                {
-                    isok = false;
-
-                    MessageBox.Show(this, "搜索完毕！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-
-                    if (listView1.Items.Count > 0)
-                    {
-                        listView1.Items[0].Selected = true;
-                        listView1.Select();
-                    }
+                    });
                 }
             }
-            btnStartSearch.Enabled = true;
-            btnDUSBPZ.Enabled = true;
-            btnRESET.Enabled = true;
-            btnClose.Enabled = true;
+            this.Invoke((MethodInvoker)delegate
+            {
+                btnStartSearch.Enabled = true;
+                btnDUSBPZ.Enabled = true;
+                btnRESET.Enabled = true;
+                btnClose.Enabled = true;
+            });
         }
 
         private void btnStartSearch_MouseEnter(object sender, EventArgs e)

@@ -45,8 +45,11 @@ namespace UART.Tests
                 Ui.Run(ui =>
                 {
                     Form1 f1 = ui.MainWindowOnLoopback();
+                    bool offTheWindowThread = false;
+                    Ui.Field<Button>(f1, "btnStartSearch").EnabledChanged += delegate { offTheWindowThread |= f1.InvokeRequired; };
                     ui.Search(f1);
 
+                    Assert.False(offTheWindowThread, "the search changed the window from its worker thread");
                     Assert.Equal("搜索完毕！", ui.LastMessage());
                     Assert.Equal(2, f1.listView1.Items.Count);
                     Assert.Equal(new[] { "1", Modules.Long, "127.0.0.1", "0200" }, Row(f1, 0));
