@@ -37,7 +37,7 @@ namespace UART
         /// supplies the buffer, socket and endpoint. Without it PeiZhi_Yuan_Cur stays null and Init
         /// throws.
         /// </summary>
-        private void Form2_Load(object sender, EventArgs e)
+        private void Form6_Load(object sender, EventArgs e)
         {
             // Starts collapsed at 585 wide, which hides groupBox5 at x = 586. btnGJSZ toggles back
             // to the designer width of 1188.
@@ -501,7 +501,7 @@ namespace UART
         {
             // The loaded buffer has a ten-byte header, and the payload starts here at offset 10
             // with the MAC. These are the same bytes CreatNewPeiZhi writes from index 0. The boxes
-            // filled with += rely on starting empty, and Init is only called from Form2_Load.
+            // filled with += rely on starting empty, and Init is only called from Form6_Load.
             int j = 10;
             for (int i = 0; i < 6; i++)
             {
@@ -526,7 +526,7 @@ namespace UART
 
             j += 2;
             // Each byte is used directly as an item index, so the designer item order is the wire
-            // encoding. A byte past the last item makes the assignment throw, and Form2_Load has
+            // encoding. A byte past the last item makes the assignment throw, and Form6_Load has
             // no handler for that.
             cbBTL.SelectedIndex = Convert.ToInt32(bt[j]);
             j++;
