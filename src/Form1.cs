@@ -120,7 +120,7 @@ namespace UART
                 socket_Yuan = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
                 //设置ip地址和端口号
                 iep_Yuan = new IPEndPoint(IPAddress.Parse(System.Configuration.ConfigurationManager.AppSettings["BroadcastIP"]), 5000);
-                ep = (EndPoint)iep_Yuan;
+                ep = iep_Yuan;
                 socket_Yuan.Bind(iep_WKIPPORT);
                 // Needed for SendTo to 255.255.255.255. Without it the send fails with a socket
                 // error.
@@ -138,7 +138,7 @@ namespace UART
         private void btnStartSearch_Click(object sender, EventArgs e)
         {
             //查找
-            if (CBIPAddress.Text.ToString().Trim() != "请选择网卡")            //网卡
+            if (CBIPAddress.Text.Trim() != "请选择网卡")            //网卡
             {
                 // All six bytes are 0xFF, the all-ones broadcast hardware address, used as the
                 // target of the search command.
@@ -358,11 +358,8 @@ namespace UART
         public static string GetASCII(int t1)
         {
             //	0x40 - 0x5F 大写  0x60 - 0x7F 小写  
-            string str;
-            str = t1.ToString();
             // Returns the single character with code t1. For example, 65 gives "A".
-            str = ((char)t1).ToString();
-            return str;
+            return ((char)t1).ToString();
         }
 
         private void S_R_Data(object o)

@@ -242,7 +242,7 @@ namespace UART
 
                         }
 
-                        lab_Time.Text = Convert.ToString(Convert.ToInt32(YXZT_R[11] * 256 * 256 * 256 + YXZT_R[12] * 256 * 256 + YXZT_R[13] * 256 + YXZT_R[14]) * 10);
+                        lab_Time.Text = Convert.ToString((YXZT_R[11] * 256 * 256 * 256 + YXZT_R[12] * 256 * 256 + YXZT_R[13] * 256 + YXZT_R[14]) * 10);
                         //ip port state list
                         int offer = 15;
 
@@ -339,9 +339,9 @@ namespace UART
 
         private void btnQD_Click(object sender, EventArgs e)
         {
-            if (checkMask(txtZWYM.Text.ToString()) == false)
+            if (checkMask(txtZWYM.Text) == false)
                 MessageBox.Show(this, "所输入的子网掩码无效。子网掩码必须是相邻的。请输入有效的掩码。", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
-             else if (CheckIPMaskWG(txtZWYM.Text.ToString().Trim(), txtMRWG.Text.ToString().Trim(), txtIPDZ.Text.ToString().Trim()) == false)
+             else if (CheckIPMaskWG(txtZWYM.Text.Trim(), txtMRWG.Text.Trim(), txtIPDZ.Text.Trim()) == false)
                 MessageBox.Show(this, "警告 - 默认网关不在由IP地址和子网掩码定义的同一网络(子网)上。", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
             else
 	           if (Password_YZ())
@@ -1288,9 +1288,7 @@ namespace UART
         /// <returns></returns>
         public static string GetASCII(int t1)
         {
-            string tempStr = t1.ToString();
-            tempStr = ((char)t1).ToString();
-            return tempStr;
+            return ((char)t1).ToString();
         }
 
         /// <summary>
@@ -2218,7 +2216,7 @@ namespace UART
         }
         private string GetEJZData(int Bdata)
         {
-            string tempdata = System.Convert.ToString((int)Bdata, 2);
+            string tempdata = System.Convert.ToString(Bdata, 2);
             tempdata = tempdata.PadLeft(8, '0');
             return tempdata;
         }

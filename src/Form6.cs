@@ -135,7 +135,7 @@ namespace UART
                                 break;
                         }
                         //时间
-                        lab_Time.Text = Convert.ToString(Convert.ToInt32((recvData[11] * 256 * 256 * 256 + recvData[12] * 256 * 256 + recvData[13] * 256 + recvData[14]) * 10));
+                        lab_Time.Text = Convert.ToString((recvData[11] * 256 * 256 * 256 + recvData[12] * 256 * 256 + recvData[13] * 256 + recvData[14]) * 10);
 
                         //IP 和端口  
                         int j = 15;
@@ -1121,19 +1121,15 @@ namespace UART
             bt[index] = (byte)cbJK.SelectedIndex;
             index++;
 
-            byte[] temp_ = Assistant.GET_Byte_UDP(MAC, bt, 0x03);
-
-            return temp_;
+            return Assistant.GET_Byte_UDP(MAC, bt, 0x03);
         }
 
         //将数值转换为ASCII码(0-255 有256个字符)
         public static string GetASCII(int t1)
         {
-            string temp1 = t1.ToString();
             // Maps the value to the char with the same code, so 0 becomes '\0' rather than an
             // empty string.
-            temp1 = ((char)t1).ToString();
-            return temp1;
+            return ((char)t1).ToString();
         }
 
         /// <summary>
