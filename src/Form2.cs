@@ -1323,30 +1323,30 @@ namespace UART
         /// <returns></returns>
         private bool Check16(string hex)
         {
-            bool falg = true;
+            bool flag = true;
             if (hex.Length > 0)
             {
                 for (int i = 0; i < hex.Length; i++)
                 {
                     if (hex[i] == ' ')
                     {
-                        falg = false;
+                        flag = false;
                     }
                     else
                     {
                         int aa = (byte)hex[i];
                         if (!((aa >= 48 && aa <= 57) || (aa >= 65 && aa <= 70) || (aa >= 97 && aa <= 102)))
                         {
-                            falg = false;
+                            flag = false;
                         }
                     }
                 }
             }
             else
             {
-                falg = false;
+                flag = false;
             }
-            return falg;
+            return flag;
         }
 
         private void cbJK_SelectedIndexChanged(object sender, EventArgs e)
