@@ -244,34 +244,34 @@ namespace UART
 
                         lab_Time.Text = Convert.ToString((YXZT_R[11] * 256 * 256 * 256 + YXZT_R[12] * 256 * 256 + YXZT_R[13] * 256 + YXZT_R[14]) * 10);
                         //ip port state list
-                        int offer = 15;
+                        int offset = 15;
 
-                        string ip1 = Convert.ToString(YXZT_R[offer]) + ":" + Convert.ToString(YXZT_R[offer + 1]) + ":" + Convert.ToString(YXZT_R[offer + 2]) + ":" + Convert.ToString(YXZT_R[offer + 3]);
-                        offer += 4;
-                        string ip2 = Convert.ToString(YXZT_R[offer]) + ":" + Convert.ToString(YXZT_R[offer + 1]) + ":" + Convert.ToString(YXZT_R[offer + 2]) + ":" + Convert.ToString(YXZT_R[offer + 3]);
-                        offer += 4;
-                        string ip3 = Convert.ToString(YXZT_R[offer]) + ":" + Convert.ToString(YXZT_R[offer + 1]) + ":" + Convert.ToString(YXZT_R[offer + 2]) + ":" + Convert.ToString(YXZT_R[offer + 3]);
-                        offer += 4;
-                        string ip4 = Convert.ToString(YXZT_R[offer]) + ":" + Convert.ToString(YXZT_R[offer + 1]) + ":" + Convert.ToString(YXZT_R[offer + 2]) + ":" + Convert.ToString(YXZT_R[offer + 3]);
-                        offer += 4;
+                        string ip1 = Convert.ToString(YXZT_R[offset]) + ":" + Convert.ToString(YXZT_R[offset + 1]) + ":" + Convert.ToString(YXZT_R[offset + 2]) + ":" + Convert.ToString(YXZT_R[offset + 3]);
+                        offset += 4;
+                        string ip2 = Convert.ToString(YXZT_R[offset]) + ":" + Convert.ToString(YXZT_R[offset + 1]) + ":" + Convert.ToString(YXZT_R[offset + 2]) + ":" + Convert.ToString(YXZT_R[offset + 3]);
+                        offset += 4;
+                        string ip3 = Convert.ToString(YXZT_R[offset]) + ":" + Convert.ToString(YXZT_R[offset + 1]) + ":" + Convert.ToString(YXZT_R[offset + 2]) + ":" + Convert.ToString(YXZT_R[offset + 3]);
+                        offset += 4;
+                        string ip4 = Convert.ToString(YXZT_R[offset]) + ":" + Convert.ToString(YXZT_R[offset + 1]) + ":" + Convert.ToString(YXZT_R[offset + 2]) + ":" + Convert.ToString(YXZT_R[offset + 3]);
+                        offset += 4;
 
 
-                        string port1 = Convert.ToString(YXZT_R[offer] * 256 + YXZT_R[offer + 1]);
-                        offer += 2;
-                        string port2 = Convert.ToString(YXZT_R[offer] * 256 + YXZT_R[offer + 1]);
-                        offer += 2;
-                        string port3 = Convert.ToString(YXZT_R[offer] * 256 + YXZT_R[offer + 1]);
-                        offer += 2;
-                        string port4 = Convert.ToString(YXZT_R[offer] * 256 + YXZT_R[offer + 1]);
-                        offer += 2;
+                        string port1 = Convert.ToString(YXZT_R[offset] * 256 + YXZT_R[offset + 1]);
+                        offset += 2;
+                        string port2 = Convert.ToString(YXZT_R[offset] * 256 + YXZT_R[offset + 1]);
+                        offset += 2;
+                        string port3 = Convert.ToString(YXZT_R[offset] * 256 + YXZT_R[offset + 1]);
+                        offset += 2;
+                        string port4 = Convert.ToString(YXZT_R[offset] * 256 + YXZT_R[offset + 1]);
+                        offset += 2;
 
-                        string state1 = Convert.ToString(YXZT_R[offer]);
-                        offer += 1;
-                        string state2 = Convert.ToString(YXZT_R[offer]);
-                        offer += 1;
-                        string state3 = Convert.ToString(YXZT_R[offer]);
-                        offer += 1;
-                        string state4 = Convert.ToString(YXZT_R[offer]);
+                        string state1 = Convert.ToString(YXZT_R[offset]);
+                        offset += 1;
+                        string state2 = Convert.ToString(YXZT_R[offset]);
+                        offset += 1;
+                        string state3 = Convert.ToString(YXZT_R[offset]);
+                        offset += 1;
+                        string state4 = Convert.ToString(YXZT_R[offset]);
 
                         System.Windows.Forms.ListViewItem lvl = listView1.Items.Add(ip1);
                         lvl.SubItems.Add(port1);
