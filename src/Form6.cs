@@ -2060,7 +2060,7 @@ namespace UART
         private void btnQD_MouseEnter(object sender, EventArgs e)
         {
             btnQD.BackColor = Color.Yellow;
-            btnQD.Font = new Font("微软雅黑", (float)(11),
+            btnQD.Font = new Font("微软雅黑", 11F,
              FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
 
         }
@@ -2068,14 +2068,14 @@ namespace UART
         private void btnQD_MouseLeave(object sender, EventArgs e)
         {
             btnQD.BackColor = Color.WhiteSmoke;
-            btnQD.Font = new Font("微软雅黑", (float)(10.5),
+            btnQD.Font = new Font("微软雅黑", 10.5F,
 FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
         }
 
         private void btnHFMR_MouseEnter(object sender, EventArgs e)
         {
             btnHFMR.BackColor = Color.Yellow;
-            btnHFMR.Font = new Font("微软雅黑", (float)(11),
+            btnHFMR.Font = new Font("微软雅黑", 11F,
              FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
 
         }
@@ -2083,14 +2083,14 @@ FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
         private void btnHFMR_MouseLeave(object sender, EventArgs e)
         {
             btnHFMR.BackColor = Color.WhiteSmoke;
-            btnHFMR.Font = new Font("微软雅黑", (float)(10.5),
+            btnHFMR.Font = new Font("微软雅黑", 10.5F,
 FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
         }
 
         private void btnGJSZ_MouseEnter(object sender, EventArgs e)
         {
             btnGJSZ.BackColor = Color.Yellow;
-            btnGJSZ.Font = new Font("微软雅黑", (float)(11),
+            btnGJSZ.Font = new Font("微软雅黑", 11F,
              FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
 
         }
@@ -2098,14 +2098,14 @@ FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
         private void btnGJSZ_MouseLeave(object sender, EventArgs e)
         {
             btnGJSZ.BackColor = Color.WhiteSmoke;
-            btnGJSZ.Font = new Font("微软雅黑", (float)(10.5),
+            btnGJSZ.Font = new Font("微软雅黑", 10.5F,
 FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
         }
 
         private void btnQX_MouseEnter(object sender, EventArgs e)
         {
             btnQX.BackColor = Color.Yellow;
-            btnQX.Font = new Font("微软雅黑", (float)(11),
+            btnQX.Font = new Font("微软雅黑", 11F,
              FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
 
         }
@@ -2113,14 +2113,14 @@ FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
         private void btnQX_MouseLeave(object sender, EventArgs e)
         {
             btnQX.BackColor = Color.WhiteSmoke;
-            btnQX.Font = new Font("微软雅黑", (float)(10.5),
+            btnQX.Font = new Font("微软雅黑", 10.5F,
 FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
         }
 
         private void btSYSM_MouseEnter(object sender, EventArgs e)
         {
             btSYSM.BackColor = Color.Yellow;
-            btSYSM.Font = new Font("微软雅黑", (float)(11),
+            btSYSM.Font = new Font("微软雅黑", 11F,
              FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
 
         }
@@ -2128,7 +2128,7 @@ FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
         private void btSYSM_MouseLeave(object sender, EventArgs e)
         {
             btSYSM.BackColor = Color.WhiteSmoke;
-            btSYSM.Font = new Font("微软雅黑", (float)(10.5),
+            btSYSM.Font = new Font("微软雅黑", 10.5F,
 FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
         }
 
